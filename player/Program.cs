@@ -7,7 +7,7 @@ using UnityEngine;
 using UnityEngine.SceneManagement;
 
 public static class Player {
-	public static Dictionary<string, Type> scenes = new Dictionary<string, Type> {
+	static Dictionary<string, Type> scenes = new Dictionary<string, Type> {
 		{ "Start Screen", typeof (MainMenu) },
 		{ "How to Play", typeof (How2PlayScript) },
 		{ "Character Select", typeof (CharacterSelect) },
