@@ -45,8 +45,8 @@ public static class Player {
 	}
 
 	// A public method that the script itself declares is a button click, a KeyCode name a key pressed
-	// for the next frame; then the game runs on for three seconds.
-	public static void Send (string line) {
+	// for the next frame; then the game runs on for three seconds, or for the seconds given.
+	public static void Send (string line, double seconds = 3) {
 		var button = script.GetType ().GetMethod (line, Declared, Type.EmptyTypes);
 		if (button != null) {
 			button.Invoke (script, null);
@@ -55,7 +55,7 @@ public static class Player {
 		} else {
 			Console.WriteLine ("no button or key: " + line);
 		}
-		for (int i = 0; i < 180; i++) {
+		for (int i = 0; i < seconds * 60; i++) {
 			Frame ();
 		}
 	}

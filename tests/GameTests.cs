@@ -70,6 +70,12 @@ public class GameTests {
 		Assert.False (sock.p2turn.activeSelf);
 		Assert.Contains ("Pick: plays", output);
 		Assert.Contains ("Paper: plays", output);
+		// A sign given once a draw's banner has gone counts.
+		Player.Send ("Paper1");
+		Player.Send ("Paper2", 1.5);
+		Player.Send ("Rock1");
+		Player.Send ("Paper2");
+		Assert.Equal (85, sock.P1Health);
 		Player.Send ("Return");
 		Assert.IsType<CharacterSelect> (Player.script);
 	}

@@ -415,6 +415,8 @@ public class Sock : MonoBehaviour
 	{
 		if (rockClicked1 && rockClicked2) { 
 			StartCoroutine (Draw ()); 
+			rockClicked1 = false;
+			rockClicked2 = false;
 		}
 		if (rockClicked1 && paperClicked2) { 
 			StartCoroutine (P2Win ());
@@ -431,6 +433,8 @@ public class Sock : MonoBehaviour
 
 		if (paperClicked1 && paperClicked2) {
 			StartCoroutine (Draw ());
+			paperClicked1 = false;
+			paperClicked2 = false;
 		}
 		if (paperClicked1 && rockClicked2) {
 			StartCoroutine (P1Win ());
@@ -447,6 +451,8 @@ public class Sock : MonoBehaviour
 
 		if (ScissorsClicked1 && ScissorsClicked2) {
 			StartCoroutine (Draw ());
+			ScissorsClicked1 = false;
+			ScissorsClicked2 = false;
 		}
 		if (ScissorsClicked1 && paperClicked2) {
 			StartCoroutine (P1Win ());
